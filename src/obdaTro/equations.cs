@@ -72,8 +72,8 @@ namespace equations
             new_equations = new string[count];
 
             //заполнение таблицы уравнений
-            DGV_equations.RowCount = count;
             DGV_equations.ColumnCount = 2;
+            DGV_equations.RowCount = count;
             //заполнение заголовоков для уравнений
             DGV_equations.Columns[0].HeaderCell.Value = "f(x)";
             DGV_equations.Columns[1].HeaderCell.Value = "= 0";
@@ -131,8 +131,8 @@ namespace equations
             new_bazis = new double[count];
 
             //заполнение таблицы начальных значений
-            DGV_first_bazis.RowCount = count;
             DGV_first_bazis.ColumnCount = 1;
+            DGV_first_bazis.RowCount = count;
             //заполнение заголовоков для значений
             DGV_first_bazis.Columns[0].HeaderCell.Value = "Значение";
             DGV_first_bazis.Columns[0].Width = 80;
