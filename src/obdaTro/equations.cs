@@ -201,7 +201,7 @@ namespace equations
             int max_iterations = Convert.ToInt32(TB_maxiterations.Text);
 
             //создание txt-файла с результатами
-            System.IO.StreamWriter sw = new System.IO.StreamWriter("rezult.txt", false);
+            using System.IO.StreamWriter sw = new System.IO.StreamWriter("rezult.txt", false);
 
             //печать основных данных
             sw.WriteLine("Количество уравнений: {0}", Convert.ToString(count));
