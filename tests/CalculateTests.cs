@@ -55,6 +55,27 @@ namespace equations.Tests
         }
 
         [Fact]
+        public void Singular_jacobian_stops_with_error_and_releases_rezult()
+        {
+            var form = Task(false, "1000");
+            var bazis = Form1Tests.Get<DataGridView>(form, "DGV_first_bazis");
+            var calculate = Form1Tests.Get<Button>(form, "B_calculate");
+
+            //в точке (0; 0) якобиан [[0, 0], [1, -1]] вырожден
+            bazis[0, 0].Value = "0";
+            bazis[0, 1].Value = "0";
+            Assert.Throws<ArithmeticException>(() => calculate.PerformClick());
+            Assert.Contains("Якобиан J(X1)", File.ReadAllText("rezult.txt"));
+
+            //файл результатов не занят: следующий расчет проходит
+            bazis[0, 0].Value = "1";
+            bazis[0, 1].Value = "1";
+            calculate.PerformClick();
+            Assert.Contains("Решение:", File.ReadAllText("rezult.txt"));
+            form.Close();
+        }
+
+        [Fact]
         public void Invert_and_Jacobi_match_hand_results()
         {
             //обратная матрица с перестановкой строк: нулевой элемент на диагонали

@@ -101,6 +101,8 @@ namespace equations
 
                 //нормировка строки
                 double pivot = a[j, j];
+                if (pivot == 0)
+                    throw new ArithmeticException("Матрица вырождена: обратной матрицы не существует");
                 for (int k = 0; k < n; k++)
                 {
                     a[j, k] /= pivot;
