@@ -741,7 +741,7 @@ namespace equations
             // TB_iterations
             // 
             this.TB_iterations.Location = new System.Drawing.Point(127, 199);
-            this.TB_iterations.Name = "TB_ite䁲aUions";
+            this.TB_iterations.Name = "TB_iterations";
             this.TB_iterations.ReadOnly = true;
             this.TB_iterations.Size = new System.Drawing.Size(59, 20);
             this.TB_iterations.TabIndex = 9;
@@ -806,7 +806,7 @@ namespace equations
             // выходToolStripMenuItem1
             // 
             this.выходToolStripMenuItem1.Image = global::equations.Properties.Resources.Shutdown;
-            this.выходToolStripMenuItem1.Name = "выходToolStripɍࡥouItem1";
+            this.выходToolStripMenuItem1.Name = "выходToolStripMenuItem1";
             this.выходToolStripMenuItem1.Size = new System.Drawing.Size(131, 22);
             this.выходToolStripMenuItem1.Text = "&Выход";
             this.выходToolStripMenuItem1.Click += new System.EventHandler(this.выходToolStripMenuItem_Click);
