@@ -146,9 +146,9 @@ namespace equations
         }
 
         //значения системы функций в точке (столбец переменных)
-        public Matrix vector_parse(string[] f, string[] objects)
+        public Matrix vector_parse(string[] f, string[] variables)
         {
-            var context = new CalcContext<double>(objects);
+            var context = new CalcContext<double>(variables);
             context.Functions.ImportBuiltIn();
 
             double[] point = new double[rows];
@@ -162,7 +162,7 @@ namespace equations
         }
 
         //якобиан системы функций в точке центральными разностями
-        public Matrix Jacobi(string[] f, string[] objects)
+        public Matrix Jacobi(string[] f, string[] variables)
         {
             const double h = 1e-6;    //шаг дифференцирования
             Matrix c = new Matrix(f.Length, rows);
@@ -170,7 +170,7 @@ namespace equations
             {
                 Matrix step = new Matrix(rows, 1);
                 step[j, 0] = h;
-                Matrix df = (this + step).vector_parse(f, objects) - (this - step).vector_parse(f, objects);
+                Matrix df = (this + step).vector_parse(f, variables) - (this - step).vector_parse(f, variables);
                 for (int i = 0; i < f.Length; i++)
                     c[i, j] = df[i, 0] / (2 * h);
             }

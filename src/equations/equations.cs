@@ -172,12 +172,12 @@ namespace equations
             //число уравнений
             int count = (int)NUD_count.Value;
 
-            string[] objects = new string[count];    //переменные системы
+            string[] variables = new string[count];    //переменные системы
 
             //заполнение переменных
             for (int i = 0; i < count; i++)
-                objects[i] = "x" + (i+1).ToString();
-            var context = new CalcContext<double>(objects);
+                variables[i] = "x" + (i+1).ToString();
+            var context = new CalcContext<double>(variables);
             context.Functions.ImportBuiltIn();
 
             Matrix x0 = new Matrix (count, 1);            //начальная точка
@@ -218,7 +218,7 @@ namespace equations
             //печать начальной точки
             sw.WriteLine("Начальное приближение:");
             for (int i = 0; i < count; i++)
-                sw.WriteLine("{0}[0] = {1}", objects[i], Convert.ToString(x0[i, 0]));
+                sw.WriteLine("{0}[0] = {1}", variables[i], Convert.ToString(x0[i, 0]));
             sw.WriteLine("");
             sw.WriteLine("");
 
@@ -233,7 +233,7 @@ namespace equations
                     sw.WriteLine("");
 
                     //расчет метода
-                    method = x1.vector_parse(f, objects);
+                    method = x1.vector_parse(f, variables);
 
                     //печать метода
                     sw.WriteLine("F(X{0}):", Convert.ToString(k));
@@ -258,7 +258,7 @@ namespace equations
                         break;
 
                     //расчет якобиана
-                    jacobi = x1.Jacobi(f, objects);
+                    jacobi = x1.Jacobi(f, variables);
 
                     //печать якобиана
                     sw.WriteLine("Якобиан J(X{0}):", Convert.ToString(k));
@@ -287,7 +287,7 @@ namespace equations
                     //печать точки
                     sw.WriteLine("Новое приближение X({0}):", Convert.ToString(k));
                     for (int i = 0; i < count; i++)
-                        sw.WriteLine("{0}[{1}] = {2}", objects[i] ,Convert.ToString(k), Convert.ToString(Math.Round(x1[i, 0], 9)));
+                        sw.WriteLine("{0}[{1}] = {2}", variables[i] ,Convert.ToString(k), Convert.ToString(Math.Round(x1[i, 0], 9)));
                     k++;
                     sw.WriteLine("");
                 }
@@ -311,7 +311,7 @@ namespace equations
                     sw.WriteLine("");
 
                     //расчет метода
-                    method = x1.vector_parse(f, objects);
+                    method = x1.vector_parse(f, variables);
 
                     //печать метода
                     sw.WriteLine("F(X{0}):", Convert.ToString(k));
@@ -337,7 +337,7 @@ namespace equations
 
                     //расчет Якобиана для нулевой итерации
                     if (k == 1)
-                        jacobi1 = x1.Jacobi(f, objects);
+                        jacobi1 = x1.Jacobi(f, variables);
                     else
                         jacobi1 = a_1;
 
@@ -364,7 +364,7 @@ namespace equations
 
                     //расчет точки
                     tz = x1 + direct;
-                    x_a = tz.vector_parse(f, objects) - method;
+                    x_a = tz.vector_parse(f, variables) - method;
                     p = direct.transp() * direct;
                     a_1 = jacobi1 + (1 / p[0,0]) * ((x_a - jacobi1 * direct) * direct.transp());
 
@@ -373,7 +373,7 @@ namespace equations
                     //печать точки
                     sw.WriteLine("Новое приближение X({0}):", Convert.ToString(k));
                     for (int i = 0; i < count; i++)
-                        sw.WriteLine("{0}[{1}] = {2}", objects[i], Convert.ToString(k), Convert.ToString(Math.Round(x1[i, 0], 9)));
+                        sw.WriteLine("{0}[{1}] = {2}", variables[i], Convert.ToString(k), Convert.ToString(Math.Round(x1[i, 0], 9)));
                     k++;
                     sw.WriteLine("");
                 }
@@ -401,7 +401,7 @@ namespace equations
             sw.WriteLine("Решение:");
 
             for (int i = 0; i < count; i++)
-                sw.WriteLine("{0} = {1}", objects[i], Convert.ToString(x1[i, 0]));
+                sw.WriteLine("{0} = {1}", variables[i], Convert.ToString(x1[i, 0]));
             sw.Close();
         }
 
